@@ -1,6 +1,9 @@
 using UnityEngine;
 
 public partial class SRPHDOmniDecalMovement : MonoBehaviour {
+    private Vector3 m_speed;
+    private Transform m_transform;
+
     public SRPHDOmniDecalMovement() {
         m_speed = new Vector3(1f, 0f, 0f);
     }
