@@ -15,7 +15,7 @@ public partial class SRPHDOmniDecalMovement : MonoBehaviour {
     private void Update() {
         m_transform.position = m_transform.position + Time.deltaTime * m_speed;
         // Flips only after overshooting, so x can briefly exceed two units.
-        if (Mathf.Abs(m_transform.position.x) > 2) {
+        if (Mathf.Sign(m_speed.x) * m_transform.position.x > 2) {
             m_speed = -m_speed;
         }
     }
