@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class SRPHDOmniDecalMovement : MonoBehaviour {
+public class SRPHDOmniDecalMovement : MonoBehaviour {
     private Vector3 m_speed;
     private Transform m_transform;
 
